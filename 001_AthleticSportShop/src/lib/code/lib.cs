@@ -1,0 +1,11 @@
+using System.Web;
+
+namespace AthleticSportShop.lib.code
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class lib
+    {
+    }
+}
