@@ -1,6 +1,30 @@
 using System;
 using System.Data.Objects.DataClasses;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Products_Brands", "Brand", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.Brand), "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Product), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Products_Sports", "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.Sport), "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Product), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Order_Products_Products", "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.Product), "Order_Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Order_Products), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Product_Images_Products", "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.Product), "Product_Images", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Product_Images), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Product_Images_Images", "Image", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.Image), "Product_Images", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Product_Images), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Orders_OrderStatuses", "OrderStatus", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.OrderStatus), "Order", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Order), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Orders_PaymentMethods", "PaymentMethod", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.PaymentMethod), "Order", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Order), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK_Orders_aspnet_Users", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Users), "Order", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.Order), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Me__Appli__29572725", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Applications), "aspnet_Membership", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Membership), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Me__UserI__2A4B4B5E", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Users), "aspnet_Membership", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AthleticSportShop.aspnet_Membership), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Pa__Appli__5AEE82B9", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Applications), "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Paths), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Pe__PathI__60A75C0F", "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Paths), "aspnet_PersonalizationAllUsers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AthleticSportShop.aspnet_PersonalizationAllUsers), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Pe__PathI__6477ECF3", "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AthleticSportShop.aspnet_Paths), "aspnet_PersonalizationPerUser", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_PersonalizationPerUser), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Pe__UserI__656C112C", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AthleticSportShop.aspnet_Users), "aspnet_PersonalizationPerUser", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_PersonalizationPerUser), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Pr__UserI__3E52440B", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Users), "aspnet_Profile", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AthleticSportShop.aspnet_Profile), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Ro__Appli__47DBAE45", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Applications), "aspnet_Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Roles), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "FK__aspnet_Us__Appli__1920BF5C", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AthleticSportShop.aspnet_Applications), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Users), true)]
+[assembly: EdmRelationshipAttribute("AthleticSportShopModel", "aspnet_UsersInRoles", "aspnet_Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Roles), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AthleticSportShop.aspnet_Users))]
+
+#endregion
+
 namespace AthleticSportShop
 {
     #region Enumerations
@@ -180,332 +204,6 @@ namespace AthleticSportShop
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Product_Images>("AthleticSportShopModel.FK_Product_Images_Images", "Product_Images", value);
-                }
-            }
-        }
-
-        #endregion
-
-    }
-    
-    /// <summary>
-    /// No Metadata Documentation available.
-    /// </summary>
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AthleticSportShopModel", Name="Order")]
-    public partial class Order : global::System.Data.Objects.DataClasses.EntityObject
-    {
-        #region Factory Method
-        
-        /// <summary>
-        /// Create a new Order object.
-        /// </summary>
-        /// <param name="id">Initial value of the ID property.</param>
-        /// <param name="guid">Initial value of the Guid property.</param>
-        /// <param name="iD_User">Initial value of the ID_User property.</param>
-        /// <param name="iD_Status">Initial value of the ID_Status property.</param>
-        /// <param name="iD_PaymentMethod">Initial value of the ID_PaymentMethod property.</param>
-        public static Order CreateOrder(global::System.Int32 id, global::System.Guid guid, global::System.Guid iD_User, global::System.Int32 iD_Status, global::System.Int32 iD_PaymentMethod)
-        {
-            Order order = new Order();
-            order.ID = id;
-            order.Guid = guid;
-            order.ID_User = iD_User;
-            order.ID_Status = iD_Status;
-            order.ID_PaymentMethod = iD_PaymentMethod;
-            return order;
-        }
-
-        #endregion
-
-        #region Primitive Properties
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 ID
-        {
-            get
-            {
-                return _ID;
-            }
-            set
-            {
-                if (_ID != value)
-                {
-                    OnIDChanging(value);
-                    ReportPropertyChanging("ID");
-                    _ID = StructuralObject.SetValidValue(value, "ID");
-                    ReportPropertyChanged("ID");
-                    OnIDChanged();
-                }
-            }
-        }
-        private global::System.Int32 _ID;
-        partial void OnIDChanging(global::System.Int32 value);
-        partial void OnIDChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public global::System.String Descr
-        {
-            get
-            {
-                return _Descr;
-            }
-            set
-            {
-                OnDescrChanging(value);
-                ReportPropertyChanging("Descr");
-                _Descr = StructuralObject.SetValidValue(value, true, "Descr");
-                ReportPropertyChanged("Descr");
-                OnDescrChanged();
-            }
-        }
-        private global::System.String _Descr;
-        partial void OnDescrChanging(global::System.String value);
-        partial void OnDescrChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Guid Guid
-        {
-            get
-            {
-                return _Guid;
-            }
-            set
-            {
-                OnGuidChanging(value);
-                ReportPropertyChanging("Guid");
-                _Guid = StructuralObject.SetValidValue(value, "Guid");
-                ReportPropertyChanged("Guid");
-                OnGuidChanged();
-            }
-        }
-        private global::System.Guid _Guid;
-        partial void OnGuidChanging(global::System.Guid value);
-        partial void OnGuidChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        public global::System.Guid ID_User
-        {
-            get
-            {
-                return _ID_User;
-            }
-            set
-            {
-                OnID_UserChanging(value);
-                ReportPropertyChanging("ID_User");
-                _ID_User = StructuralObject.SetValidValue(value, "ID_User");
-                ReportPropertyChanged("ID_User");
-                OnID_UserChanged();
-            }
-        }
-        private global::System.Guid _ID_User;
-        partial void OnID_UserChanging(global::System.Guid value);
-        partial void OnID_UserChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        public global::System.Int32 ID_Status
-        {
-            get
-            {
-                return _ID_Status;
-            }
-            set
-            {
-                OnID_StatusChanging(value);
-                ReportPropertyChanging("ID_Status");
-                _ID_Status = StructuralObject.SetValidValue(value, "ID_Status");
-                ReportPropertyChanged("ID_Status");
-                OnID_StatusChanged();
-            }
-        }
-        private global::System.Int32 _ID_Status;
-        partial void OnID_StatusChanging(global::System.Int32 value);
-        partial void OnID_StatusChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 ID_PaymentMethod
-        {
-            get
-            {
-                return _ID_PaymentMethod;
-            }
-            set
-            {
-                OnID_PaymentMethodChanging(value);
-                ReportPropertyChanging("ID_PaymentMethod");
-                _ID_PaymentMethod = StructuralObject.SetValidValue(value, "ID_PaymentMethod");
-                ReportPropertyChanged("ID_PaymentMethod");
-                OnID_PaymentMethodChanged();
-            }
-        }
-        private global::System.Int32 _ID_PaymentMethod;
-        partial void OnID_PaymentMethodChanging(global::System.Int32 value);
-        partial void OnID_PaymentMethodChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<global::System.DateTime> DateInserted
-        {
-            get
-            {
-                return _DateInserted;
-            }
-            set
-            {
-                OnDateInsertedChanging(value);
-                ReportPropertyChanging("DateInserted");
-                _DateInserted = StructuralObject.SetValidValue(value, "DateInserted");
-                ReportPropertyChanged("DateInserted");
-                OnDateInsertedChanged();
-            }
-        }
-        private Nullable<global::System.DateTime> _DateInserted;
-        partial void OnDateInsertedChanging(Nullable<global::System.DateTime> value);
-        partial void OnDateInsertedChanged();
-
-        #endregion
-
-        #region Navigation Properties
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Orders_aspnet_Users", "aspnet_Users")]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public aspnet_Users aspnet_Users
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("AthleticSportShopModel.FK_Orders_aspnet_Users", "aspnet_Users").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("AthleticSportShopModel.FK_Orders_aspnet_Users", "aspnet_Users").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("AthleticSportShopModel.FK_Orders_aspnet_Users", "aspnet_Users");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("AthleticSportShopModel.FK_Orders_aspnet_Users", "aspnet_Users", value);
-                }
-            }
-        }
-        
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Orders_OrderStatuses", "OrderStatus")]
-        public OrderStatus OrderStatus
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrderStatus>("AthleticSportShopModel.FK_Orders_OrderStatuses", "OrderStatus").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrderStatus>("AthleticSportShopModel.FK_Orders_OrderStatuses", "OrderStatus").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OrderStatus> OrderStatusReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrderStatus>("AthleticSportShopModel.FK_Orders_OrderStatuses", "OrderStatus");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OrderStatus>("AthleticSportShopModel.FK_Orders_OrderStatuses", "OrderStatus", value);
-                }
-            }
-        }
-        
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Orders_PaymentMethods", "PaymentMethod")]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public PaymentMethod PaymentMethod
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PaymentMethod>("AthleticSportShopModel.FK_Orders_PaymentMethods", "PaymentMethod").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PaymentMethod>("AthleticSportShopModel.FK_Orders_PaymentMethods", "PaymentMethod").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<PaymentMethod> PaymentMethodReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PaymentMethod>("AthleticSportShopModel.FK_Orders_PaymentMethods", "PaymentMethod");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PaymentMethod>("AthleticSportShopModel.FK_Orders_PaymentMethods", "PaymentMethod", value);
                 }
             }
         }
@@ -880,39 +578,28 @@ namespace AthleticSportShop
 
     }
     
+    
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AthleticSportShopModel", Name="Product")]
-    public partial class Product : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AthleticSportShopModel", Name="Sport")]
+    public partial class Sport : global::System.Data.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
         /// <summary>
-        /// Create a new Product object.
+        /// Create a new Sport object.
         /// </summary>
         /// <param name="id">Initial value of the ID property.</param>
         /// <param name="descr">Initial value of the Descr property.</param>
-        /// <param name="longDescr">Initial value of the LongDescr property.</param>
-        /// <param name="iD_Brand">Initial value of the ID_Brand property.</param>
-        /// <param name="color">Initial value of the Color property.</param>
-        /// <param name="price">Initial value of the Price property.</param>
-        /// <param name="iD_Category">Initial value of the ID_Category property.</param>
-        /// <param name="iD_Sport">Initial value of the ID_Sport property.</param>
-        public static Product CreateProduct(global::System.Int32 id, global::System.String descr, global::System.String longDescr, global::System.Int32 iD_Brand, global::System.String color, global::System.Decimal price, global::System.Int32 iD_Category, global::System.Int32 iD_Sport)
+        public static Sport CreateSport(global::System.Int32 id, global::System.String descr)
         {
-            Product product = new Product();
-            product.ID = id;
-            product.Descr = descr;
-            product.LongDescr = longDescr;
-            product.ID_Brand = iD_Brand;
-            product.Color = color;
-            product.Price = price;
-            product.ID_Category = iD_Category;
-            product.ID_Sport = iD_Sport;
-            return product;
+            Sport sport = new Sport();
+            sport.ID = id;
+            sport.Descr = descr;
+            return sport;
         }
 
         #endregion
@@ -922,8 +609,8 @@ namespace AthleticSportShop
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -949,8 +636,8 @@ namespace AthleticSportShop
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Descr
         {
             get
@@ -969,306 +656,207 @@ namespace AthleticSportShop
         private global::System.String _Descr;
         partial void OnDescrChanging(global::System.String value);
         partial void OnDescrChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.String LongDescr
-        {
-            get
-            {
-                return _LongDescr;
-            }
-            set
-            {
-                OnLongDescrChanging(value);
-                ReportPropertyChanging("LongDescr");
-                _LongDescr = StructuralObject.SetValidValue(value, false, "LongDescr");
-                ReportPropertyChanged("LongDescr");
-                OnLongDescrChanged();
-            }
-        }
-        private global::System.String _LongDescr;
-        partial void OnLongDescrChanging(global::System.String value);
-        partial void OnLongDescrChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 ID_Brand
-        {
-            get
-            {
-                return _ID_Brand;
-            }
-            set
-            {
-                OnID_BrandChanging(value);
-                ReportPropertyChanging("ID_Brand");
-                _ID_Brand = StructuralObject.SetValidValue(value, "ID_Brand");
-                ReportPropertyChanged("ID_Brand");
-                OnID_BrandChanged();
-            }
-        }
-        private global::System.Int32 _ID_Brand;
-        partial void OnID_BrandChanging(global::System.Int32 value);
-        partial void OnID_BrandChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.String Color
-        {
-            get
-            {
-                return _Color;
-            }
-            set
-            {
-                OnColorChanging(value);
-                ReportPropertyChanging("Color");
-                _Color = StructuralObject.SetValidValue(value, false, "Color");
-                ReportPropertyChanged("Color");
-                OnColorChanged();
-            }
-        }
-        private global::System.String _Color;
-        partial void OnColorChanging(global::System.String value);
-        partial void OnColorChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        public global::System.Decimal Price
-        {
-            get
-            {
-                return _Price;
-            }
-            set
-            {
-                OnPriceChanging(value);
-                ReportPropertyChanging("Price");
-                _Price = StructuralObject.SetValidValue(value, "Price");
-                ReportPropertyChanged("Price");
-                OnPriceChanged();
-            }
-        }
-        private global::System.Decimal _Price;
-        partial void OnPriceChanging(global::System.Decimal value);
-        partial void OnPriceChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        public global::System.Int32 ID_Category
-        {
-            get
-            {
-                return _ID_Category;
-            }
-            set
-            {
-                OnID_CategoryChanging(value);
-                ReportPropertyChanging("ID_Category");
-                _ID_Category = StructuralObject.SetValidValue(value, "ID_Category");
-                ReportPropertyChanged("ID_Category");
-                OnID_CategoryChanged();
-            }
-        }
-        private global::System.Int32 _ID_Category;
-        partial void OnID_CategoryChanging(global::System.Int32 value);
-        partial void OnID_CategoryChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        public global::System.Int32 ID_Sport
-        {
-            get
-            {
-                return _ID_Sport;
-            }
-            set
-            {
-                OnID_SportChanging(value);
-                ReportPropertyChanging("ID_Sport");
-                _ID_Sport = StructuralObject.SetValidValue(value, "ID_Sport");
-                ReportPropertyChanged("ID_Sport");
-                OnID_SportChanged();
-            }
-        }
-        private global::System.Int32 _ID_Sport;
-        partial void OnID_SportChanging(global::System.Int32 value);
-        partial void OnID_SportChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Nullable<global::System.DateTime> DateInserted
-        {
-            get
-            {
-                return _DateInserted;
-            }
-            set
-            {
-                OnDateInsertedChanging(value);
-                ReportPropertyChanging("DateInserted");
-                _DateInserted = StructuralObject.SetValidValue(value, "DateInserted");
-                ReportPropertyChanged("DateInserted");
-                OnDateInsertedChanged();
-            }
-        }
-        private Nullable<global::System.DateTime> _DateInserted;
-        partial void OnDateInsertedChanging(Nullable<global::System.DateTime> value);
-        partial void OnDateInsertedChanged();
-
-        #endregion
-
-        #region Navigation Properties
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Products_Brands", "Brand")]
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public Brand Brand
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Brand>("AthleticSportShopModel.FK_Products_Brands", "Brand").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Brand>("AthleticSportShopModel.FK_Products_Brands", "Brand").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Brand> BrandReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Brand>("AthleticSportShopModel.FK_Products_Brands", "Brand");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Brand>("AthleticSportShopModel.FK_Products_Brands", "Brand", value);
-                }
-            }
-        }
-        
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Order_Products_Products", "Order_Products")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Order_Products> Order_Products
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Order_Products>("AthleticSportShopModel.FK_Order_Products_Products", "Order_Products");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Order_Products>("AthleticSportShopModel.FK_Order_Products_Products", "Order_Products", value);
-                }
-            }
-        }
-        
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Product_Images_Products", "Product_Images")]
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Product_Images> Product_Images
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Product_Images>("AthleticSportShopModel.FK_Product_Images_Products", "Product_Images");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Product_Images>("AthleticSportShopModel.FK_Product_Images_Products", "Product_Images", value);
-                }
-            }
-        }
-        
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AthleticSportShopModel", "FK_Products_Sports", "Sport")]
-        public Sport Sport
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("AthleticSportShopModel.FK_Products_Sports", "Sport").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("AthleticSportShopModel.FK_Products_Sports", "Sport").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sport> SportReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("AthleticSportShopModel.FK_Products_Sports", "Sport");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("AthleticSportShopModel.FK_Products_Sports", "Sport", value);
-                }
-            }
-        }
 
         #endregion
 
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AthleticSportShopModel", Name="Product_Images")]
+    public partial class Product_Images : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Product_Images object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        /// <param name="iD_Product">Initial value of the ID_Product property.</param>
+        /// <param name="iD_Image">Initial value of the ID_Image property.</param>
+        /// <param name="isDefault">Initial value of the IsDefault property.</param>
+        public static Product_Images CreateProduct_Images(global::System.Int32 id, global::System.Int32 iD_Product, global::System.Int32 iD_Image, global::System.Boolean isDefault)
+        {
+            Product_Images product_Images = new Product_Images();
+            product_Images.ID = id;
+            product_Images.ID_Product = iD_Product;
+            product_Images.ID_Image = iD_Image;
+            product_Images.IsDefault = isDefault;
+            return product_Images;
+        }
 
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Int32 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    OnIDChanging(value);
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value, "ID");
+                    ReportPropertyChanged("ID");
+                    OnIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _ID;
+        partial void OnIDChanging(global::System.Int32 value);
+        partial void OnIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Int32 ID_Product
+        {
+            get
+            {
+                return _ID_Product;
+            }
+            set
+            {
+                OnID_ProductChanging(value);
+                ReportPropertyChanging("ID_Product");
+                _ID_Product = StructuralObject.SetValidValue(value, "ID_Product");
+                ReportPropertyChanged("ID_Product");
+                OnID_ProductChanged();
+            }
+        }
+        private global::System.Int32 _ID_Product;
+        partial void OnID_ProductChanging(global::System.Int32 value);
+        partial void OnID_ProductChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Int32 ID_Image
+        {
+            get
+            {
+                return _ID_Image;
+            }
+            set
+            {
+                OnID_ImageChanging(value);
+                ReportPropertyChanging("ID_Image");
+                _ID_Image = StructuralObject.SetValidValue(value, "ID_Image");
+                ReportPropertyChanged("ID_Image");
+                OnID_ImageChanged();
+            }
+        }
+        private global::System.Int32 _ID_Image;
+        partial void OnID_ImageChanging(global::System.Int32 value);
+        partial void OnID_ImageChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Boolean IsDefault
+        {
+            get
+            {
+                return _IsDefault;
+            }
+            set
+            {
+                OnIsDefaultChanging(value);
+                ReportPropertyChanging("IsDefault");
+                _IsDefault = StructuralObject.SetValidValue(value, "IsDefault");
+                ReportPropertyChanged("IsDefault");
+                OnIsDefaultChanged();
+            }
+        }
+        private global::System.Boolean _IsDefault;
+        partial void OnIsDefaultChanging(global::System.Boolean value);
+        partial void OnIsDefaultChanged();
+
+        #endregion
+
+    }
     #endregion
 
     #region Complex Types
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_Membership_GetPassword_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_Membership_GetPassword_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_Membership_GetPasswordWithFormat_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_Membership_GetPasswordWithFormat_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_Membership_GetUserByName_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_Membership_GetUserByName_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_Membership_GetUserByUserId_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_Membership_GetUserByUserId_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_Profile_GetProperties_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_Profile_GetProperties_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="AthleticSportShopModel", Name="aspnet_UsersInRoles_RemoveUsersFromRoles_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class aspnet_UsersInRoles_RemoveUsersFromRoles_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    {
+    }
     
     #endregion
     
