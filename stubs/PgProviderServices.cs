@@ -20,7 +20,7 @@ namespace Stubs.PostgreSql {
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree) {
             var command = new NpgsqlCommand();
             command.CommandText = PgSqlGenerator.Generate(commandTree, command.Parameters);
-            return CreateCommandDefinition(command);
+            return CreateCommandDefinition(new PgBufferedCommand(command));
         }
 
         protected override string GetDbProviderManifestToken(DbConnection connection) { return "15"; }

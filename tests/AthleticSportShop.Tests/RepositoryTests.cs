@@ -123,7 +123,12 @@ namespace AthleticSportShop.Tests
         public void SampleOrdersWithStatusMethodAndUser()
         {
             var r = new Repository();
-            var orders = r.GetOrders().ToList();
+            var orders = new List<Order>();
+            // Related rows are read while the orders are still being read, as the admin orders page does.
+            foreach (var o in r.GetOrders()) {
+                Assert.NotNull(o.Status + o.Method + o.User);
+                orders.Add(o);
+            }
             Assert.Equal(orders.OrderByDescending(o => o.DateInserted).Select(o => o.ID), orders.Select(o => o.ID));
             Assert.Equal(new[] { 4, 3, 2, 1 }, orders.Select(o => o.ID).Where(id => id <= 4));
             Assert.Equal(new[] { 4, 3, 2, 1 }, r.GetOrdersByUserId(Customer).Select(o => o.ID));
