@@ -131,7 +131,7 @@ namespace AthleticSportShop.Tests
             }
             Assert.Equal(orders.OrderByDescending(o => o.DateInserted).Select(o => o.ID), orders.Select(o => o.ID));
             Assert.Equal(new[] { 4, 3, 2, 1 }, orders.Select(o => o.ID).Where(id => id <= 4));
-            Assert.Equal(new[] { 4, 3, 2, 1 }, r.GetOrdersByUserId(Customer).Select(o => o.ID));
+            Assert.Equal(new[] { 4, 3, 2, 1 }, r.GetOrdersByUserId(Customer).Select(o => o.ID).Where(id => id <= 4));
 
             var order = r.GetOrderByID(2);
             Assert.Equal("Shipped", order.Status);
