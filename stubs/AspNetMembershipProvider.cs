@@ -32,14 +32,9 @@ namespace Stubs.Security
 
         public override bool ValidateUser(string username, string password)
         {
-            string loweredUserName = username.ToLower();
-            string loweredApplicationName = applicationName.ToLower();
             using (AthleticSportShopEntities db = new AthleticSportShopEntities())
             {
-                aspnet_Membership membership = db.aspnet_Membership
-                    .Where(m => m.aspnet_Users.LoweredUserName == loweredUserName
-                        && m.aspnet_Applications.LoweredApplicationName == loweredApplicationName)
-                    .SingleOrDefault();
+                aspnet_Membership membership = FindMembership(db, username);
                 if (membership == null || !membership.IsApproved || membership.IsLockedOut) return false;
                 return membership.Password == EncodePassword(password, membership.PasswordSalt);
             }
@@ -47,14 +42,9 @@ namespace Stubs.Security
 
         public override MembershipUser GetUser(string username, bool userIsOnline)
         {
-            string loweredUserName = username.ToLower();
-            string loweredApplicationName = applicationName.ToLower();
             using (AthleticSportShopEntities db = new AthleticSportShopEntities())
             {
-                aspnet_Membership membership = db.aspnet_Membership
-                    .Where(m => m.aspnet_Users.LoweredUserName == loweredUserName
-                        && m.aspnet_Applications.LoweredApplicationName == loweredApplicationName)
-                    .SingleOrDefault();
+                aspnet_Membership membership = FindMembership(db, username);
                 return membership == null ? null : ToMembershipUser(membership);
             }
         }
@@ -67,6 +57,19 @@ namespace Stubs.Security
                 aspnet_Membership membership = db.aspnet_Membership.Where(m => m.UserId == userId).SingleOrDefault();
                 return membership == null ? null : ToMembershipUser(membership);
             }
+        }
+
+        /// <summary>
+        /// The membership row of the user of this application, or null.
+        /// </summary>
+        private aspnet_Membership FindMembership(AthleticSportShopEntities db, string username)
+        {
+            string loweredUserName = username.ToLower();
+            string loweredApplicationName = applicationName.ToLower();
+            return db.aspnet_Membership
+                .Where(m => m.aspnet_Users.LoweredUserName == loweredUserName
+                    && m.aspnet_Applications.LoweredApplicationName == loweredApplicationName)
+                .SingleOrDefault();
         }
 
         /// <summary>
