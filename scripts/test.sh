@@ -2,9 +2,7 @@
 # Builds the shop and runs its tests under mono; ends with "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")/.."
-bash scripts/setup.sh || exit 1
-bash scripts/db.sh --fresh || exit 1
-bash scripts/start.sh || exit 1
+bash scripts/start.sh --fresh || exit 1
 trap "bash scripts/start.sh stop" EXIT
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)
