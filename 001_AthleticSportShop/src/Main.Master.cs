@@ -23,9 +23,8 @@ namespace AthleticSportShop
                 txtSearch.Focus();
 
                 #region Secret page
-                // SingleOrDefault throws when the user has more than one role; with no roles it
-                // yields null and the link keeps its markup URL.
-                if (Roles.GetRolesForUser().SingleOrDefault() == "Administrator")
+                // With no Administrator role the link keeps its markup URL.
+                if (Roles.GetRolesForUser().Contains("Administrator"))
                 {
                     // hlProfile lives inside the LoginView template, so it can only be found
                     // through FindControl and is null when the current template lacks it.
@@ -42,7 +41,7 @@ namespace AthleticSportShop
         {
             // Repeats the Page_Load check because a login happens on a postback, where Page_Load
             // skips this step.
-            if (Roles.GetRolesForUser().SingleOrDefault() == "Administrator")
+            if (Roles.GetRolesForUser().Contains("Administrator"))
             {
                 HyperLink hlProfile = (HyperLink)LoginView1.FindControl("hlProfile");
                 hlProfile.NavigateUrl = "~/Admin/Default.aspx";

@@ -70,13 +70,13 @@ namespace AthleticSportShop
         private global::System.Int32 _ID;
 
         /// <summary>
-        /// Returns an id of the default image
+        /// Returns an id of the default image, 0 when the product has none
         /// </summary>
         public int DefaultImageId
         {
             get
             {
-                return this.Product_Images.SingleOrDefault(link => link.IsDefault).ID_Image;
+                return this.Product_Images.Where(link => link.IsDefault).Select(link => link.ID_Image).FirstOrDefault();
             }
         }
 
@@ -409,7 +409,7 @@ namespace AthleticSportShop
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.ID.GetHashCode();
         }
 
         public bool Equals(Product other)

@@ -13,6 +13,7 @@ namespace AthleticSportShop.Tests
             Assert.False(a.Equals(new Product { ID = 4, Descr = "Ball" }));
             Assert.False(a.Equals((Product)null));
             Assert.False(a.Equals("3"));
+            Assert.True(new System.Collections.Generic.HashSet<Product> { a }.Contains(new Product { ID = 3 }));
         }
     }
 }

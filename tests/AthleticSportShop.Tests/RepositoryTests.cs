@@ -100,6 +100,7 @@ namespace AthleticSportShop.Tests
         {
             var r = new Repository();
             var product = NewProduct(r, "Product with images");
+            Assert.Equal(0, product.DefaultImageId);
             var first = new Image { Data = new byte[] { 1, 2, 0, 255 }, Type = "image/png", FileName = "first.png" };
             var second = new Image { Data = new byte[] { 7 } };
             r.DataContext.AddToImages(first);

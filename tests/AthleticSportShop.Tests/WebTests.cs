@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -135,6 +136,11 @@ namespace AthleticSportShop.Tests
                 Assert.Contains("Login1$UserName", web.Html);
                 Assert.Equal("", ProfileLink(web));
 
+                // A second role must not hide the administrator's link.
+                var r = new lib.code.Repository();
+                var admin = r.DataContext.aspnet_Users.Single(u => u.UserName == "admin");
+                admin.aspnet_Roles.Add(new aspnet_Roles { ApplicationId = admin.ApplicationId, RoleId = System.Guid.NewGuid(), RoleName = "Staff", LoweredRoleName = "staff" });
+                r.SaveChanges();
                 SignIn(web, "admin", "admin123");
                 Assert.Equal("Admin/Default.aspx", ProfileLink(web));
                 web.Get("Admin/Default.aspx");
