@@ -4,7 +4,7 @@
 # With --fresh the database is dropped and created anew.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-site=001_AthleticSportShop/src
+site=AthleticSportShop
 port=$(grep -oP 'Port=\K[0-9]+' $site/Web.config | head -1)
 db=$(grep -oP 'Database=\K\w+' $site/Web.config | head -1)
 data=${SHOP_PGDATA:-/var/tmp/athleticsportshop-pg}

@@ -4,7 +4,7 @@
 # `bash scripts/start.sh --fresh` creates the database anew first; `bash scripts/start.sh stop` stops the site.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-site=$(pwd)/001_AthleticSportShop/src
+site=$(pwd)/AthleticSportShop
 port=${SHOP_PORT:-8080}
 fastcgi=${SHOP_FASTCGI_PORT:-9000}
 run=${SHOP_RUN:-/var/tmp/athleticsportshop-web}
