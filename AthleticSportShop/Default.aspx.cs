@@ -28,7 +28,7 @@ namespace AthleticSportShop
         /// </summary>
         protected void rpProducts_ItemCommand(object source, RepeaterCommandEventArgs e)
         {
-            MasterPage m = ((MasterPage)this.Master);
+            MasterPage m = (MasterPage)this.Master;
             // CommandArgument must hold a product ID as an integer string, or Convert throws.
             m.AddToBasket(Convert.ToInt32(e.CommandArgument));
             if (e.CommandName == "Buy") Response.Redirect("~/ShoppingBasket.aspx");

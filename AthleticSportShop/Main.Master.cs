@@ -84,7 +84,7 @@ namespace AthleticSportShop
             {
                 basket = (List<Product>)Session["Basket"];
 
-                List<int> basketIDs = basket.Select(id => id.ID).ToList();
+                List<int> basketIDs = basket.Select(product => product.ID).ToList();
 
                 // Only a product that is present gets a database lookup; an unknown ID leaves the
                 // basket unchanged.
@@ -104,7 +104,7 @@ namespace AthleticSportShop
                     basket.Remove(existingItem);
                 }
 
-                Session["Basket"] = (List<Product>)basket;
+                Session["Basket"] = basket;
             }
             return basket;
 
@@ -116,14 +116,14 @@ namespace AthleticSportShop
             if (Session["Basket"] == null)
             {
                 basket.Add(repo.GetProductByID(productId));
-                Session["Basket"] = (List<Product>)basket;
+                Session["Basket"] = basket;
             }
             else
             {
                 //kogub ostukorvi ja lisab juurde, salvestab
                 basket = (List<Product>)Session["Basket"];
 
-                List<int> basketIDs = basket.Select(id => id.ID).ToList();
+                List<int> basketIDs = basket.Select(product => product.ID).ToList();
 
                 // Adding an ID already in the basket leaves it unchanged, so the basket holds each
                 // product at most once with no quantity.
@@ -132,7 +132,7 @@ namespace AthleticSportShop
 
                     basket.Add(repo.GetProductByID(productId));
                 }
-                Session["Basket"] = (List<Product>)basket;
+                Session["Basket"] = basket;
 
             }
             lblBasket.Text = basket.Count.ToString();

@@ -28,7 +28,7 @@ namespace AthleticSportShop
         /// </summary>
         protected void rpResults_ItemCommand(object source, RepeaterCommandEventArgs e)
         {
-            MasterPage m = ((MasterPage)this.Master);
+            MasterPage m = (MasterPage)this.Master;
             m.AddToBasket(Convert.ToInt32(e.CommandArgument));
             if (e.CommandName == "Buy") Response.Redirect("~/ShoppingBasket.aspx");
         }

@@ -42,7 +42,7 @@ namespace AthleticSportShop
 
         protected void btnOrder_Click(object sender, EventArgs e)
         {
-            MasterPage m = ((MasterPage)this.Master);
+            MasterPage m = (MasterPage)this.Master;
             Repository r = new Repository();
             Order order = r.CreateOrder((Guid)Membership.GetUser().ProviderUserKey,
                 Convert.ToInt32(ddlPaymentMethods.SelectedValue), m.RefreshBasket());

@@ -24,7 +24,6 @@ namespace AthleticSportShop.Admin
             // Called once per order row, each time with a fresh Repository, so every row runs its
             // own queries.
             int orderId = ((Order) e.Item.DataItem).ID;
-            Order o = ((Order) e.Item.DataItem);
             var link = r.GetOrder_ProductsByOrderID(orderId);
             var products = r.GetProducts();
 

@@ -46,7 +46,7 @@ namespace AthleticSportShop.lib.code {
         }
 
         public IQueryable<Product> GetProductsBySportID(int sportId) {
-            return GetProducts().Where(p => p.ID_Sport == (sportId));
+            return GetProducts().Where(p => p.ID_Sport == sportId);
         }
 
         public IQueryable<Product> GetProductsByPrefix(string prefix) {
