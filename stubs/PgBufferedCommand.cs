@@ -1,4 +1,4 @@
-// EF4 store provider for PostgreSQL, part 4: a command that reads each result in full before EF
+// EF4 store provider for PostgreSQL: a command that reads each result in full before EF
 // gets it. Stands in for SQL Server's MultipleActiveResultSets: lazy loading (an order's status,
 // user, payment method while the orders are still being read) runs a query on the same connection
 // while another reader is open, and Npgsql allows only one open reader per connection.

@@ -1,4 +1,4 @@
-// EF4 store provider for PostgreSQL, part 1: the ADO.NET provider factory registered as
+// EF4 store provider for PostgreSQL: the ADO.NET provider factory registered as
 // "Stubs.PostgreSql". Stands in for System.Data.SqlClient's SqlClientFactory as EF4's provider:
 // hands connections, commands and parameters on to Npgsql and answers EF's request for
 // DbProviderServices. Its static constructor also supplies the EF schema files (XSD) that Mono's

@@ -1,4 +1,4 @@
-// EF4 store provider for PostgreSQL, part 2: DbProviderServices and the provider manifest.
+// EF4 store provider for PostgreSQL: DbProviderServices and the provider manifest.
 // Stands in for System.Data.SqlClient's SqlProviderServices and SqlProviderManifest: turns EF's
 // command trees into NpgsqlCommands (SQL text from PgSqlGenerator) and maps the store types
 // int4, uuid, text, bool, timestamp, numeric and bytea to EDM types and back.

@@ -1,4 +1,4 @@
-// EF4 store provider for PostgreSQL, part 3: the SQL generator. Stands in for System.Data.SqlClient's
+// EF4 store provider for PostgreSQL: the SQL generator. Stands in for System.Data.SqlClient's
 // SqlGenerator and DmlSqlGenerator: writes PostgreSQL text for EF's query, insert, update and delete
 // command trees. Every relational node becomes one SELECT over its input as a derived table; a row
 // "shape" remembers which output column holds each (possibly nested) member, and sort keys travel up
